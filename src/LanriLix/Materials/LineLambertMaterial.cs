@@ -54,6 +54,10 @@ namespace LanriLix.Materials {
             SetValues(parameters);
         }
 
+        protected LineLambertMaterial(LineLambertMaterial other) : base(other)
+        {
+        }
+
         public override object Clone()
         {
             return new LineLambertMaterial(this);

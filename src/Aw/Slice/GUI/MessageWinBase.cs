@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Aw.Slice.GUI
+{
+    public class MessageWinBase : Form
+    {
+    }
+}

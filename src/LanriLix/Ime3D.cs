@@ -1,0 +1,6 @@
+namespace LanriLix {
+    public static class Ime3D
+    {
+        public const int SmoothShading = 2;
+    }
+}
