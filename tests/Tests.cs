@@ -35,7 +35,7 @@ public class Tests
         Assert.Equal(Color.Red, material.Color);
         Assert.Equal("round", material.Linecap);
         Assert.Equal(Ime3D.SmoothShading, material.Shading);
-        Assert.Equal(Color.White.ToArgb(), material.Emissive.ToArgb());
+        Assert.Equal(Color.Black.ToArgb(), material.Emissive.ToArgb());
         Assert.Equal(1f, new LineLambertMaterial().Linewidth);
     }
 
