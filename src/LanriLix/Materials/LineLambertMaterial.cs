@@ -31,9 +31,7 @@ namespace LanriLix.Materials {
         {
             Color = Color.White;
             Ambient = Color.White;
-            // The three-argument FromArgb takes red, green and blue and fixes alpha at 255, so
-            // this is opaque black.
-            Emissive = Color.FromArgb(0x00, 0x00, 0x00);
+            Emissive = Color.Black;
             WrapRgb = new Vector3(1, 1, 1);
             Reflectivity = 1;
             RefractionRatio = 0.98f;
